@@ -388,6 +388,12 @@ namespace Welmevio.Api
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
+            // authentication (BearerAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // set body parameter
             localVarRequestOptions.Data = registerPlayerEncryptedKeyRequest;
             // make the HTTP request
@@ -450,6 +456,12 @@ namespace Welmevio.Api
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
+            // authentication (BearerAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
             // set body parameter
             localVarRequestOptions.Data = registerPlayerEncryptedKeyRequest;
             // make the HTTP request
@@ -500,6 +512,12 @@ namespace Welmevio.Api
             string _accept = Welmevio.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
+
+            // authentication (BearerAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
 
             // make the HTTP request
 
@@ -554,6 +572,12 @@ namespace Welmevio.Api
             string _accept = Welmevio.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
+
+            // authentication (BearerAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
 
             // make the HTTP request
             var localVarResponse = await this.AsynchronousClient.GetAsync<Welmevio.Model.RetrievePlayerEncryptedKeyResponse>("/iam/v1/players/retrieve_key", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
