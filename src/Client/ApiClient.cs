@@ -111,7 +111,7 @@ namespace Welmevio.Client
                     foreach (var header in response.Headers.Concat(response.Content.Headers))
                         foreach (var value in header.Value)
                             headers.Add(header.Key, value);
-                    var data = response.IsSuccessStatusCode && rawContent.Length > 0
+                    var data = response.IsSuccessStatusCode
                         ? JsonConvert.DeserializeObject<T>(rawContent)
                         : default(T);
                     return new ApiResponse<T>(response.StatusCode, headers, data, rawContent)
