@@ -10,7 +10,7 @@ namespace Welmevio.Client
         /// <summary>
         /// The HTTP status, 0 when the server could not be reached.
         /// </summary>
-        public int ErrorCode { get; set; }
+        public int ErrorCode { get; private set; }
 
         /// <summary>
         /// The body that the server answered with.

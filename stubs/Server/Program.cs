@@ -1,6 +1,6 @@
-// Stand-in for the web API server that the Welmevio library calls, as ../../shared/wire.md
-// describes it: players and their keys, inventories and paymaster settings, kept in memory from
-// a JSON data file (data.json beside the program, or --data PATH). It is no part of the library.
+// Stand-in for the web API server that the Welmevio library calls: players and their keys,
+// inventories and paymaster settings, kept in memory from a JSON data file (data.json beside the
+// program, or --data PATH). It is no part of the library.
 using System.Text.Json;
 using Nethereum.Signer;
 
