@@ -33,8 +33,9 @@ namespace Welmevio.Tests
             BasePath = line?.Substring(line.IndexOf("http")) ?? throw new InvalidOperationException("the stand-in server did not start");
             Task.Run(() =>
             {
-                while ((line = _process.StandardOutput.ReadLine()) != null)
-                    _output.Enqueue(line);
+                string printed;
+                while ((printed = _process.StandardOutput.ReadLine()) != null)
+                    _output.Enqueue(printed);
             });
         }
 
