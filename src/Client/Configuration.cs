@@ -30,7 +30,7 @@ namespace Welmevio.Client
             if (status >= 400 || status == 0)
             {
                 return new ApiException(status,
-                    string.Format("Error calling {0}: {1}", methodName, response.RawContent ?? response.ErrorText),
+                    string.Format("Error calling {0}: {1}", methodName, string.IsNullOrEmpty(response.RawContent) ? response.ErrorText : response.RawContent),
                     response.RawContent);
             }
             return null;

@@ -46,6 +46,10 @@ namespace Welmevio.Tests
             Assert.Equal(404, Assert.Throws<ApiException>(() => inventories.GetPlayerNftInventory("pla_ben", 2)).ErrorCode);
             Assert.Equal(404, Assert.Throws<ApiException>(() => new PlayersAuthenticationApi(Config("tok_cid")).RetrieveKey()).ErrorCode);
             Assert.Equal(404, Assert.Throws<ApiException>(() => new SettingsApi(Config(StandInServer.SecretKey)).RemoveDepositorAddress("pmd_nobody")).ErrorCode);
+
+            var noBody = Assert.Throws<ApiException>(() => inventories.GetAccountNativeInventory(""));
+            Assert.Equal(404, noBody.ErrorCode);
+            Assert.EndsWith("Not Found", noBody.Message);
         }
 
         [Fact]
